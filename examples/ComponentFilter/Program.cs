@@ -61,7 +61,7 @@ namespace ComponentFilter
                 dtComponents.Rows.Add(strArrParts[0], strArrParts[1]);
             }
 
-            IStatus status = new FilterComponentsCommand(dtComponents, new OSFilter(args[0])).Execute();
+            IStatus status = new FilterComponentsCommand(dtComponents, new OSFilter(args.FirstOrDefault())).Execute();
             Console.WriteLine("{0}: {1}", status.Status, status.Message);
             return status.Status == eStatus.SUCCESS ? 0 : 1;
         }
